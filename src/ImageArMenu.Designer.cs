@@ -30,7 +30,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap Account {
             get {
@@ -40,7 +40,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap Schedule {
             get {
@@ -50,7 +50,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap AccountType {
             get {
@@ -60,7 +60,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap Currency {
             get {
@@ -70,7 +70,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap Cashier {
             get {
@@ -80,7 +80,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap Department {
             get {
@@ -90,7 +90,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap Category {
             get {
@@ -100,7 +100,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap Item {
             get {
@@ -110,7 +110,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap AccountGroup {
             get {
@@ -120,7 +120,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap AccountManager {
             get {
@@ -130,7 +130,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap CloseBillngCycle {
             get {
@@ -140,7 +140,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap FinanceCharge {
             get {
@@ -150,7 +150,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap PayTerms {
             get {
@@ -160,7 +160,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap ReasonCode {
             get {
@@ -170,7 +170,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap Statement {
             get {
@@ -180,7 +180,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap AccountCard {
             get {
@@ -190,7 +190,7 @@ namespace MELDADEX.AR.Forms {
         }
 
         /// <summary>
-        ///   (รับize bitmap as System.Drawing.Bitmap
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap ReceivePayment {
             get {
